@@ -21,7 +21,7 @@ namespace ASP
             // The using block writes the opening form tag and, on dispose, the closing tag; the
             // form body is empty, so only the wrapper with its id, name and Ajax options is
             // emitted.
-            using (Ajax.BeginForm("CreateAmazonKeyValuePair", "AmazonVm", options, new { id = "CreateKeyValuePair", name = "CreateKeyValuePair", @class = "form-horizontal" }))
+            using (Ajax.BeginForm("CreateAmazonKeyValuePair", "AmazonVm", null, options, new { id = "CreateKeyValuePair", name = "CreateKeyValuePair", @class = "form-horizontal" }))
             {
             }
             WriteLiteral("<script>\r\n\r\n\r\n\r\n\r\n</script>");
